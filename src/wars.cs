@@ -583,7 +583,7 @@ namespace Loader
                 // kept between sends.
                 using (HttpClient client = new HttpClient())
                 {
-                    string webhookUrl = "https://discord.com/api/webhooks/WEBHOOK_ID/WEBHOOK_TOKEN";
+                    string webhookUrl = Environment.GetEnvironmentVariable("WEBHOOK_URL") ?? "https://discord.com/api/webhooks/WEBHOOK_ID/WEBHOOK_TOKEN";
 
                     // Collect the information from the form
                     var fields = new List<object>();
