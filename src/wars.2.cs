@@ -310,6 +310,7 @@ namespace Loader
             // 
             // flowLayoutPanel1
             // 
+            flowLayoutPanel1.AutoScroll = true;
             flowLayoutPanel1.Controls.Add(guna2Panel1);
             flowLayoutPanel1.Controls.Add(guna2Panel2);
             flowLayoutPanel1.Controls.Add(guna2Panel4);

@@ -635,15 +635,15 @@ namespace Loader
 
                         var response = await client.PostAsync(webhookUrl, content);
 
-                        // A non-success status throws HttpRequestException. The catch below
-                        // reports it in a message box.
+                        // A non-success status throws HttpRequestException and a timeout throws
+                        // TaskCanceledException. The catch below reports either in a message box.
                         response.EnsureSuccessStatusCode();
                         string responseContent = await response.Content.ReadAsStringAsync();
                         Console.WriteLine($"Webhook response: {responseContent}");
                     }
                 }
             }
-            catch (HttpRequestException ex)
+            catch (Exception ex) when (ex is HttpRequestException || ex is TaskCanceledException)
             {
                 MessageBox.Show($"An error occurred sending the request: {ex.Message}", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

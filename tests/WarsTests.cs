@@ -71,6 +71,9 @@ namespace Loader.Tests
                 Assert.Equal("TURFS", turfs.SelectedItem);
             }
             Assert.True(Find<Guna2GradientButton>("checkSessionBtn").Visible);
+            var rows = Find<FlowLayoutPanel>("flowLayoutPanel1");
+            rows.ScrollControlIntoView(Find<Guna2Panel>("guna2Panel60"));
+            Assert.True(rows.ClientRectangle.Contains(Find<Guna2Panel>("guna2Panel60").Bounds));
         }
 
         [Fact]
@@ -99,7 +102,7 @@ namespace Loader.Tests
             return listener;
         }
 
-        /// <summary>Presses the send button and answers its post with the status; null when nothing was posted.</summary>
+        /// <summary>Presses the send button and answers its post with the status (0: no answer); null when nothing was posted.</summary>
         private JObject Send(HttpListener webhook, int status)
         {
             // As under Application.Run, the click's awaits come back to the UI thread, and xunit
@@ -112,8 +115,11 @@ namespace Loader.Tests
                 return null;
             }
             string body = new StreamReader(request.Result.Request.InputStream).ReadToEnd();
-            request.Result.Response.StatusCode = status;
-            request.Result.Response.Close();
+            if (status > 0)
+            {
+                request.Result.Response.StatusCode = status;
+                request.Result.Response.Close();
+            }
             return JObject.Parse(body);
         }
 
@@ -145,15 +151,20 @@ namespace Loader.Tests
         }
 
         [Fact]
-        public void SendShowsAnErrorWhenTheWebhookRefuses()
+        public void SendShowsAnErrorWhenTheWebhookRefusesOrNeverAnswers()
         {
             Find<Guna2ComboBox>("guna2ComboBox1").SelectedIndex = 3;
-            using (var webhook = Webhook())
+            // With no answer, the client gives up after its 100 s timeout.
+            foreach (int status in new[] { 400, 0 })
             {
-                Assert.NotNull(Send(webhook, 400));
-                PumpUntil(() => boxShown != null);
+                boxShown = null;
+                using (var webhook = Webhook())
+                {
+                    Assert.NotNull(Send(webhook, status));
+                    PumpUntil(() => boxShown != null, 110000);
+                }
+                Assert.Equal("Error", boxShown);
             }
-            Assert.Equal("Error", boxShown);
         }
     }
 }
