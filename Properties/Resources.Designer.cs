@@ -68,9 +68,9 @@ namespace Loader.Properties {
         /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
-        internal static System.Drawing.Bitmap image321321 {
+        internal static System.Drawing.Bitmap search_icon {
             get {
-                object obj = ResourceManager.GetObject("image321321", resourceCulture);
+                object obj = ResourceManager.GetObject("search_icon", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

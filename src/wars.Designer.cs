@@ -3245,7 +3245,7 @@ namespace Loader
             guna2searchbox.FocusedState.BorderColor = Color.FromArgb(94, 0, 0);
             guna2searchbox.Font = new Font("Segoe UI", 9F);
             guna2searchbox.HoverState.BorderColor = Color.FromArgb(94, 0, 0);
-            guna2searchbox.IconLeft = Properties.Resources.image321321;
+            guna2searchbox.IconLeft = Properties.Resources.search_icon;
             guna2searchbox.IconLeftOffset = new Point(5, 0);
             guna2searchbox.Location = new Point(12, 12);
             guna2searchbox.Name = "guna2searchbox";
