@@ -195,7 +195,7 @@ namespace Loader
             guna2Panel60 = new Guna.UI2.WinForms.Guna2Panel();
             guna2ComboBox60 = new Guna.UI2.WinForms.Guna2ComboBox();
             guna2HtmlLabel60 = new Guna.UI2.WinForms.Guna2HtmlLabel();
-            checkSessionBtn = new Guna.UI2.WinForms.Guna2GradientButton();
+            sendWarsBtn = new Guna.UI2.WinForms.Guna2GradientButton();
             guna2searchbox = new Guna.UI2.WinForms.Guna2TextBox();
             guna2Panel1.SuspendLayout();
             flowLayoutPanel1.SuspendLayout();
@@ -3208,27 +3208,27 @@ namespace Loader
             guna2HtmlLabel60.TabIndex = 0;
             guna2HtmlLabel60.Text = "Ndrangheta";
             // 
-            // checkSessionBtn
+            // sendWarsBtn
             // 
-            checkSessionBtn.BorderColor = Color.Gray;
-            checkSessionBtn.BorderRadius = 15;
-            checkSessionBtn.BorderThickness = 1;
-            checkSessionBtn.DisabledState.BorderColor = Color.DarkGray;
-            checkSessionBtn.DisabledState.CustomBorderColor = Color.DarkGray;
-            checkSessionBtn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
-            checkSessionBtn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
-            checkSessionBtn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
-            checkSessionBtn.FillColor = Color.Firebrick;
-            checkSessionBtn.FillColor2 = Color.FromArgb(15, 15, 23);
-            checkSessionBtn.Font = new Font("Segoe UI", 9F);
-            checkSessionBtn.ForeColor = Color.White;
-            checkSessionBtn.Image = Properties.Resources.discord_white_icon;
-            checkSessionBtn.ImageSize = new Size(50, 50);
-            checkSessionBtn.Location = new Point(556, 382);
-            checkSessionBtn.Name = "checkSessionBtn";
-            checkSessionBtn.Size = new Size(76, 54);
-            checkSessionBtn.TabIndex = 64;
-            checkSessionBtn.Click += checkSessionBtn_Click;
+            sendWarsBtn.BorderColor = Color.Gray;
+            sendWarsBtn.BorderRadius = 15;
+            sendWarsBtn.BorderThickness = 1;
+            sendWarsBtn.DisabledState.BorderColor = Color.DarkGray;
+            sendWarsBtn.DisabledState.CustomBorderColor = Color.DarkGray;
+            sendWarsBtn.DisabledState.FillColor = Color.FromArgb(169, 169, 169);
+            sendWarsBtn.DisabledState.FillColor2 = Color.FromArgb(169, 169, 169);
+            sendWarsBtn.DisabledState.ForeColor = Color.FromArgb(141, 141, 141);
+            sendWarsBtn.FillColor = Color.Firebrick;
+            sendWarsBtn.FillColor2 = Color.FromArgb(15, 15, 23);
+            sendWarsBtn.Font = new Font("Segoe UI", 9F);
+            sendWarsBtn.ForeColor = Color.White;
+            sendWarsBtn.Image = Properties.Resources.discord_white_icon;
+            sendWarsBtn.ImageSize = new Size(50, 50);
+            sendWarsBtn.Location = new Point(556, 382);
+            sendWarsBtn.Name = "sendWarsBtn";
+            sendWarsBtn.Size = new Size(76, 54);
+            sendWarsBtn.TabIndex = 64;
+            sendWarsBtn.Click += sendWarsBtn_Click;
             // 
             // guna2searchbox
             // 
@@ -3265,7 +3265,7 @@ namespace Loader
             BackColor = Color.FromArgb(9, 9, 13);
             ClientSize = new Size(1205, 454);
             ControlBox = false;
-            Controls.Add(checkSessionBtn);
+            Controls.Add(sendWarsBtn);
             Controls.Add(flowLayoutPanel1);
             Controls.Add(guna2searchbox);
             FormBorderStyle = FormBorderStyle.None;

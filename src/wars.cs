@@ -217,7 +217,7 @@ namespace Loader
         private Guna.UI2.WinForms.Guna2Panel guna2Panel60;
         private Guna.UI2.WinForms.Guna2ComboBox guna2ComboBox60;
         private Guna.UI2.WinForms.Guna2HtmlLabel guna2HtmlLabel60;
-        private Guna.UI2.WinForms.Guna2GradientButton checkSessionBtn;
+        private Guna.UI2.WinForms.Guna2GradientButton sendWarsBtn;
 
         public wars(string username)
         {
@@ -299,7 +299,7 @@ namespace Loader
 
             // The first entry, "TURFS", is a header, not a territory. It is preselected on every
             // box, and the send handler skips any row still showing it. If you rename it, change
-            // the string compared in checkSessionBtn_Click too.
+            // the string compared in sendWarsBtn_Click too.
             List<string> turfs = new List<string>
             {
                 "TURFS",
@@ -570,7 +570,7 @@ namespace Loader
             
         }
 
-        private async void checkSessionBtn_Click(object sender, EventArgs e)
+        private async void sendWarsBtn_Click(object sender, EventArgs e)
         {
             // The name is read at click time, so the footer shows whoever is logged in when the
             // button is pressed.

@@ -70,7 +70,7 @@ namespace Loader.Tests
                 Assert.Equal("#11: Traficant de Organe(061)", turfs.Items[11]);
                 Assert.Equal("TURFS", turfs.SelectedItem);
             }
-            Assert.True(Find<Guna2GradientButton>("checkSessionBtn").Visible);
+            Assert.True(Find<Guna2GradientButton>("sendWarsBtn").Visible);
             var rows = Find<FlowLayoutPanel>("flowLayoutPanel1");
             rows.ScrollControlIntoView(Find<Guna2Panel>("guna2Panel60"));
             Assert.True(rows.ClientRectangle.Contains(Find<Guna2Panel>("guna2Panel60").Bounds));
@@ -109,7 +109,7 @@ namespace Loader.Tests
             // does not wait for the handler after the test.
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var request = webhook.GetContextAsync();
-            Find<Guna2GradientButton>("checkSessionBtn").PerformClick();
+            Find<Guna2GradientButton>("sendWarsBtn").PerformClick();
             if (!PumpUntil(() => request.IsCompleted, 3000))
             {
                 return null;
