@@ -597,10 +597,9 @@ namespace Loader
                             // Combo boxes are numbered from 1 and the labels list starts at 0, so
                             // guna2ComboBox7 pairs with labels[6]. This relies on labels staying
                             // in numeric order.
-                            var label = labels[i - 1];
                             fields.Add(new
                             {
-                                name = label.Text, // Name of the faction
+                                name = labels[i - 1].Text, // Name of the faction
                                 value = comboBox.SelectedItem.ToString() // Selected item from the combobox
                             });
                         }
