@@ -1,9 +1,5 @@
 using System.Drawing;
-using System.Net.Http;
-using System.Net.Http.Headers;
 using System.Windows.Forms;
-using Guna.UI2.WinForms;
-using Newtonsoft.Json;
 
 namespace Loader
 {
